@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum AccountTypeEnum
+    {
+        Controlled = 1,
+        Registered = 2        
+    }
+}

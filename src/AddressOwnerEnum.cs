@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum AddressOwnerEnum
+    {
+        Client = 1,
+        Passenger = 2
+    }
+}

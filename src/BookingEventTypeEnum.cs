@@ -1,0 +1,7 @@
+namespace JalneNia.CommonClasses
+{
+    public enum BookingEventTypeEnum
+    {
+        Wedding = 1
+    }
+}

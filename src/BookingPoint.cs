@@ -1,0 +1,108 @@
+using System;
+using ProtoBuf;
+using SLib;
+
+namespace JalneNia.CommonClasses
+{
+    /// <summary>
+    /// A stop on a booking leg, carrying either a facility or a suburb and address, plus its
+    /// coordinates.
+    /// </summary>
+    [ProtoContract]
+    public class BookingPoint : BaseClass, IAddressData
+    {
+        #region Constructor
+        #endregion
+
+        #region Properties
+
+        [ProtoMember(1)]
+        public long? RefBookingPointType { get; set; }
+
+        [ProtoMember(2)]
+        public long? RefBooking { get; set; }
+
+        [ProtoMember(3)]
+        public long? RefFacility { get; set; }
+
+        [ProtoMember(4)]
+        public long? RefSuburb { get; set; }
+
+        [ProtoMember(5)]
+        public string FlightNo { get; set; }
+
+        [ProtoMember(6)]
+        public string AddressLine { get; set; }
+
+        [ProtoMember(7)]
+        public string PhoneNo { get; set; }
+
+        [ProtoMember(8)]
+        public string SpecialInstructions { get; set; }
+
+        [ProtoMember(9)]
+        public DateTime? ETA { get; set; }
+
+        [ProtoMember(10)]
+        public string AddressDescription { get; set; }
+
+        [ProtoMember(11)]
+        public double? Longitude { get; set; }
+
+        [ProtoMember(12)]
+        public double? Latitude { get; set; }
+        [ProtoMember(13)]
+        public int? LegNo { get; set; }
+        [ProtoMember(14)]
+        public long? SuburbRefState { get; set; }
+        [ProtoMember(15)]
+        public string SuburbDescription { get; set; }
+        [ProtoMember(16)]
+        public string SuburbPostCode { get; set; }
+        [ProtoMember(17)]
+        public long? RefFacilityMeetingPoint { get; set; }
+        [ProtoMember(18)]
+        public int? DelayedPickUp { get; set; }
+        [ProtoMember(19)]
+        public long? RefAirline { get; set; }
+        [ProtoMember(20)]
+        public string AddressUnit { get; set; }
+        [ProtoMember(21)]
+        public long? RefTravelClass { get; set; }
+        #endregion
+
+        #region Func
+
+        /// <summary>
+        /// Copies the location fields from the given point; LegNo, RefAirline, AddressUnit and
+        /// RefTravelClass are not copied, so they keep their current values after a merge.
+        /// </summary>
+        public override void Merge(BaseClass actualObject)
+        {
+            BookingPoint notice = (BookingPoint)actualObject;
+            RefBooking = notice.RefBooking;
+            RefBookingPointType = notice.RefBookingPointType;
+            RefFacility = notice.RefFacility;
+            RefSuburb = notice.RefSuburb;
+            AddressDescription = notice.AddressDescription;
+            AddressLine = notice.AddressLine;
+            ETA = notice.ETA;
+            FlightNo = notice.FlightNo;
+            Latitude = notice.Latitude;
+            Longitude = notice.Longitude;
+            PhoneNo = notice.PhoneNo;
+            SpecialInstructions = notice.SpecialInstructions;
+            SuburbDescription = notice.SuburbDescription;
+            SuburbPostCode = notice.SuburbPostCode;
+            SuburbRefState = notice.SuburbRefState;
+            RefFacilityMeetingPoint = notice.RefFacilityMeetingPoint;
+            DelayedPickUp = notice.DelayedPickUp;
+
+            // Runs after the field copy so the base class can apply its own merge on top.
+            base.Merge(actualObject);
+        }
+
+        #endregion
+
+    }
+}

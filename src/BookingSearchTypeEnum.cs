@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum BookingSearchTypeEnum
+    {
+        Simple = 0,
+        Advanced = 1
+    }
+}

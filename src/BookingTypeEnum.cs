@@ -1,0 +1,10 @@
+namespace JalneNia.CommonClasses
+{
+    public enum BookingTypeEnum
+    {
+        B = 1,
+        Q = 2,
+        E = 3
+    }
+
+}

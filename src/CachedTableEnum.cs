@@ -1,0 +1,66 @@
+using System;
+namespace JalneNia.CommonClasses
+{
+    /// <summary>
+    /// Each value likely keys a cached lookup table, so keep the numbers stable when adding
+    /// members.
+    /// </summary>
+    public enum CachedTableEnum
+    {
+        BookingEventType = 0,
+        BookingPointType = 1,
+        BookingStatus = 2,
+        BookingType = 3,
+        Brand = 4,
+        BookingStatusTransition = 5,
+        ChauffeurStatus = 6,
+        ContactTitle = 7,
+        Country = 8,
+        CreditCardType = 9,
+        CreditStatus = 10,
+        CustomProperty = 11,
+        CustomPropertyOwner = 12,
+        CustomPropertyType = 13,
+        CustomPropertyTypeGroup = 14,
+        FacilityType = 15,
+        InvoiceStatus = 16,
+        MessageTemplate = 17,
+        PassengerPriority = 18,
+        PassengerSensitivityLevel = 19,
+        PaymentType = 20,
+        Port = 21,
+        Region = 22,
+        Request = 23,
+        State = 24,
+        Sundry = 25,
+        TimeZone = 26,
+        UserRole = 27,
+        UserPermission = 28,
+        VehicleType = 29,
+        StatementType=30,
+        ContractorInvoiceStatus = 31,
+        ChargeStatus = 32,
+        UndispatchedGridType = 33,
+        Contractor=34,
+        BrandPort = 35,
+        IssueReasonCode = 36,
+        Parameters  = 37,
+        ContractorJournal =38,
+        ContactRole = 39,
+        RegionPort = 40, 
+        SensitivityLevel = 41,
+        BookingRatingAspect = 42,
+        Mapping = 43,
+        TravelClass=44,
+        Frequency=45,
+        InvoiceFrequency = 46,
+        TransactionType =47,
+        CreditDocumentType=48,
+        BookingNoticeHour =49,
+        BookingSource = 50,
+        AllowedPortVehicleType = 51,
+        BookingPaymentStatus = 52,
+        ClientSupportDocumentType = 53,
+        MarketSector =54
+    }
+}

@@ -1,0 +1,9 @@
+namespace JalneNia.CommonClasses
+{
+    public enum CreditCardPeriodicItemActionEnum
+    {
+        add = 1,
+        delete = 2,
+        trigger = 3
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum CreditCardRequestTypeEnum
+    {
+        Periodic = 0,
+        Echo = 1
+    }
+}

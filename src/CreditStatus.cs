@@ -1,0 +1,25 @@
+using Newtonsoft.Json;
+using ProtoBuf;
+
+namespace JalneNia.CommonClasses
+{
+    /// <summary>
+    /// Status whose AllowNewBooking flag says whether new bookings are allowed.
+    /// </summary>
+    [ProtoContract]
+    public class CreditStatus : BaseClass
+    {
+        [ProtoMember(1)]
+        public bool AllowNewBooking { get; set; }
+
+        /// <summary>
+        /// AllowNewBooking is not copied and keeps its current value.
+        /// </summary>
+        public override void Merge(BaseClass actualObject)
+        {
+            CreditStatus actual = (CreditStatus)actualObject;
+
+            base.Merge(actualObject);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace JalneNia.CommonClasses
+{
+    public enum CustomPropertyEnum
+    {
+        Bride = 1,
+        BridePhone = 2,
+        Groom = 3,
+        GroomPhone = 4,
+    }
+}

@@ -1,0 +1,20 @@
+using ProtoBuf;
+
+namespace JalneNia.CommonClasses
+{
+    /// <summary>
+    /// Lookup type with no fields of its own.
+    /// </summary>
+    [ProtoContract]
+    public class CustomPropertyOwner : BaseClass
+    {
+        /// <summary>
+        /// Only the base members are copied.
+        /// </summary>
+        public override void Merge(BaseClass actualObject)
+        {
+            var o = (CustomPropertyOwner)actualObject;
+            base.Merge(actualObject);
+        }
+    }
+}

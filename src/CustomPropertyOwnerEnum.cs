@@ -1,0 +1,7 @@
+namespace JalneNia.CommonClasses
+{
+    public enum CustomPropertyOwnerEnum
+    {
+        BookingEventWedding = 1
+    }
+}

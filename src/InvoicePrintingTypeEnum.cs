@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum InvoicePrintingTypeEnum
+    {
+        Print = 1,
+        Email = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum ManualInvoiceTypeEnum
+    {
+        NormalInvoice = 1,
+        ReceiptInvoice = 2
+    }
+}

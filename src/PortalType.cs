@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum PortalType
+    {
+        Supplier = 1,
+        Contractor = 2
+    }
+}

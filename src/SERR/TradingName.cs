@@ -1,0 +1,10 @@
+namespace JalneNia.CommonClasses.SERR
+{
+    /// <summary>
+    /// Trading name wrapper with a single organisational name string.
+    /// </summary>
+    public class TradingName
+    {
+        public string TradingNameOrganisationNameDetailsOrganisationalNameT { get; set; }
+    }
+}

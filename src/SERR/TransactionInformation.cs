@@ -1,0 +1,7 @@
+namespace JalneNia.CommonClasses.SERR
+{
+    public class TransactionInformation
+    {
+        public Transaction Transaction { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace JalneNia.CommonClasses
+{
+    public enum SupplierAcknowledgementStatus
+    {
+        NotViewed = 1,
+        Viewed = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace JalneNia.CommonClasses
+{
+    public enum WebPortalInfoEnum
+    {
+        UserID = 0
+    }
+}
