@@ -122,7 +122,7 @@ namespace JalneNia.CommonClasses
                 // Without an active locality there is no pickup time to show.
                 if (FirstActiveLocality == null) return String.Empty;
 
-                TimeSpan? pickupTime = FirstActiveLocality.TimeFrom;
+                DateTime? pickupTime = FirstActiveLocality.TimeFrom;
                 string pickupTimeString = FirstActiveLocality.TimeFromString;
                 // Falls back to the raw imported text when the time could not be parsed.
                 return (pickupTime.HasValue? pickupTime.Value.ToShortTimeString() : pickupTimeString);

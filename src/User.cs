@@ -1,5 +1,4 @@
 using SLib;
-using SLib.SerializationBridging.ProtocolBuffers;
 using ProtoBuf;
 
 namespace JalneNia.CommonClasses

@@ -5,7 +5,7 @@ namespace JalneNia.CommonClasses
     /// existing ones must not be reused.
     /// </summary>
     [ProtoBuf.ProtoContract()]
-    public class Vehicle : BaseClass, RaldaNo.IIsSelected
+    public class Vehicle : BaseClass, SLib.IIsSelected
     {
         [ProtoBuf.ProtoMember(1)]
         public long? RefVehicleType { get; set; }

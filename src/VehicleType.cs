@@ -5,7 +5,7 @@ namespace JalneNia.CommonClasses
     /// member breaks data already exchanged.
     /// </summary>
     [ProtoBuf.ProtoContract()]
-    public class VehicleType : BaseClass, RaldaNo.IIsSelected
+    public class VehicleType : BaseClass, SLib.IIsSelected
     {
         /// <summary>
         /// Setting Icon clears both cached bitmaps, so the next Image read decodes the new bytes

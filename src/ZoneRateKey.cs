@@ -4,7 +4,7 @@ namespace JalneNia.CommonClasses
     /// This key has a single ZoneBase reference, guarded in the same way as Zone.ZoneBase.
     /// </summary>
     [ProtoBuf.ProtoContract()]
-    public class ZoneRateKey : BaseChargeKey, RaldaNo.IIsSelected
+    public class ZoneRateKey : BaseChargeKey, SLib.IIsSelected
     {
         private ZoneBase m_ZoneBase;
         [ProtoBuf.ProtoMember(1)]

@@ -1,0 +1,6 @@
+namespace JalneNia.CommonClasses
+{
+    public class APIClient
+    {
+    }
+}

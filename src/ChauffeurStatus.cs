@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace JalneNia.CommonClasses
+{
+    [ProtoContract]
+    public class ChauffeurStatus : BaseClass
+    {
+    }
+}
