@@ -292,7 +292,7 @@ namespace JalneNia.CommonClasses
             get { return GetLocalityTimeFromDisplayFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
         }
         public string LocalityAddress03 {
-            get { return GetLocalityDescriptionFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
+            get { return GetLocalityAddressFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
         }
         public string LocalityNotes03 {
             get { return GetLocalityNotesFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
@@ -315,7 +315,7 @@ namespace JalneNia.CommonClasses
             get { return GetLocalityTimeFromDisplayFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
         }
         public string LocalityAddress04 {
-            get { return GetLocalityDescriptionFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
+            get { return GetLocalityAddressFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
         }
         public string LocalityNotes04 {
             get { return GetLocalityNotesFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
@@ -338,7 +338,7 @@ namespace JalneNia.CommonClasses
             get { return GetLocalityTimeFromDisplayFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
         }
         public string LocalityAddress05 {
-            get { return GetLocalityDescriptionFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
+            get { return GetLocalityAddressFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
         }
         public string LocalityNotes05 {
             get { return GetLocalityNotesFromCurrentMethodName(MethodBase.GetCurrentMethod().Name); }
