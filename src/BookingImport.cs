@@ -387,7 +387,7 @@ namespace JalneNia.CommonClasses
             get { return LastLocality.TimeFromDisplay; }
         }
         public string DropOffLocalityAddress {
-            get { return LastLocality.Description; }
+            get { return LastLocality.AddressData?.AddressToString ?? String.Empty; }
         }
         public string DropOffLocalityNotes {
             get {return LastLocality.Notes; }

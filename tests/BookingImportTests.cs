@@ -49,6 +49,7 @@ namespace JalneNia.CommonClasses.Tests
         {
             var row = Row();
             row.MaxLocalities = 5;
+            Assert.Equal("", row.DropOffLocalityAddress);
             var third = row.AddNextLocality("FIN_02", false, true);
             third.AddressData = new AddressData { AddressLine = "5 George St", Suburb = "Sydney", PostCode = "2000" };
             third.Notes = "Level 3";
@@ -58,7 +59,7 @@ namespace JalneNia.CommonClasses.Tests
             row.LocalityCode04 = "NONE";
 
             Assert.Equal(("SYD", "NEW", "Sydney 2000", ""), (row.LocalityCode01, row.LocalityCode02, row.LocalityDescription03, row.LocalityCode04));
-            Assert.Equal("5 George St Sydney 2000", row.LocalityAddress03);
+            Assert.Equal(("5 George St Sydney 2000", "5 George St Sydney 2000"), (row.LocalityAddress03, row.DropOffLocalityAddress));
             Assert.Equal(("", "", ""), (row.LocalityAddress01, row.LocalityAddress04, row.LocalityAddress05));
             Assert.Equal(("Level 3", "~Cy Dee~", "Ann Lee; Bob"), (row.LocalityNotes03, row.PaxNames03, row.PaxNamesDisplay01));
             Assert.Single(row.Legs);

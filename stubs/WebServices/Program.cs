@@ -253,16 +253,17 @@ namespace WebServices
             return new JObject(new JProperty("routes", new JArray(new JObject(new JProperty("sections", new JArray(sections))))));
         }
 
-        /// <summary>The older toll service: waypoints "lat,lng;lat,lng;...", a Details node a toll.</summary>
+        /// <summary>The older toll service: waypoints "lat,lng;lat,lng;...", one Details node for the route with the sum of its tolls, none without tolls.</summary>
         XElement OldTolls(string waypoints)
         {
             var points = waypoints.Split(';', StringSplitOptions.RemoveEmptyEntries).Select(Locate).Where(p => p != null).Select(p => p.Value).ToList();
-            return new XElement("TollCostResponse",
-                TollsOnRoute(points).Select(t => new XElement("Details",
-                    new XElement("Name", (string)t.Toll["name"]),
+            var tolls = TollsOnRoute(points);
+            return new XElement("TollCostResponse", tolls.Count == 0 ? null :
+                new XElement("Details",
+                    new XElement("Name", string.Join(", ", tolls.OrderBy(t => t.Leg).Select(t => (string)t.Toll["name"]))),
                     new XElement("Country", "AUS"),
                     new XElement("Currency", "AUD"),
-                    new XElement("Price", ((double)t.Toll["fare"]).ToString("0.00", Inv)))));
+                    new XElement("Price", tolls.Sum(t => (double)t.Toll["fare"]).ToString("0.00", Inv))));
         }
 
         /// <summary>Places within the circle "circle:lat,lng;r=metres", nearest first, at most limit of them.</summary>
