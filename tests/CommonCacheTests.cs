@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using JalneNia.CommonClasses;
-using ProtoBuf;
 using SLib;
 using Xunit;
 
@@ -66,18 +64,11 @@ namespace JalneNia.CommonClasses.Tests
         [Fact]
         public void WholeCacheTravelsThroughProtobuf()
         {
-            BaseClassHelper.Init();
             var cache = NewCache();
             cache.Add(CachedTableEnum.TimeZone, new TDList<JalneNia.CommonClasses.TimeZone> { new JalneNia.CommonClasses.TimeZone { Id = 3, Code = "Australia/Sydney" } });
             cache.Add(CachedTableEnum.Parameters, new TDList<Parameters> { new Parameters { Name = "Booking.MaxPax", Value = "7" } });
 
-            CommonCache back;
-            using (var stream = new MemoryStream())
-            {
-                Serializer.Serialize(stream, cache);
-                stream.Position = 0;
-                back = Serializer.Deserialize<CommonCache>(stream);
-            }
+            CommonCache back = ContractTests.RoundTrip(cache);
 
             Assert.NotSame(cache, back);
             Assert.Equal("Australia/Sydney", Assert.Single(back.TimeZoneList).Code);

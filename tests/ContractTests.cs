@@ -10,7 +10,7 @@ namespace JalneNia.CommonClasses.Tests
 {
     public class ContractTests
     {
-        static T RoundTrip<T>(T value)
+        internal static T RoundTrip<T>(T value)
         {
             BaseClassHelper.Init();
             using (var stream = new MemoryStream())

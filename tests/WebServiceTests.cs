@@ -122,8 +122,8 @@ namespace JalneNia.CommonClasses.Tests
         public void ObsoleteTollGivesTheRoutesTolls()
         {
             string url = Url("/toll/xml?apikey={0}&waypoints={1}&vehicle={2}&class={3}");
-            Assert.Equal(12.95, Utils.GetTollCharge(url, "key", Airport + ";" + NorthSydney, "2"), 2);
-            Assert.Equal(18.85, Utils.GetTollCharge(m_Fixture.Client, url, "key", "Parramatta Station;" + Airport + ";" + NorthSydney, "2"), 2);
+            Assert.Equal(12.95, Utils.GetTollCharge(url, "key", Airport + ";" + NorthSydney, "2"));
+            Assert.Equal(18.85, Utils.GetTollCharge(m_Fixture.Client, url, "key", "Parramatta Station;" + Airport + ";" + NorthSydney, "2"));
         }
 
         [Fact]
