@@ -18,6 +18,7 @@ namespace JalneNia.CommonClasses
         {
             var o = (BookingEventNotes)actualObject;
             this.RefBookingEvent = o.RefBookingEvent;
+            this.UserName = o.UserName;
             base.Merge(actualObject);
         }
     }

@@ -11,13 +11,14 @@ namespace JalneNia.CommonClasses
 
         /// <summary>
         /// Throws InvalidCastException for any other type. Both fields are overwritten, including
-        /// false values.
+        /// false values, and then the base fields.
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
             var o = (BookingExtn)actualObject;
             this.RefBooking = o.RefBooking;
             this.BookerEmailNotification =  o.BookerEmailNotification;
+            base.Merge(actualObject);
         }
     }
 }

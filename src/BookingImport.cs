@@ -198,11 +198,11 @@ namespace JalneNia.CommonClasses
             get 
             { 
                 // Correction for crash if less than 2 elements
-                if (_LocalityList.Count < 2) return null;
+                if (LocalityList.Count < 2) return null;
 
                 // Drops the first and last localities. Example: with four localities, the legs are
                 // those at indexes 1 and 2.
-                return _LocalityList.Take(_LocalityList.Count-1).Skip(1).ToList();
+                return LocalityList.Take(LocalityList.Count-1).Skip(1).ToList();
             }
         }
 
@@ -377,20 +377,20 @@ namespace JalneNia.CommonClasses
         }
 
         public string DropOffLocalityDescription {
-            get { return LastLocality.Description;; }
+            get { return LastLocality?.Description;; }
         }
         public string DropOffLocalityCode {
-            get { return LastLocality.Code; }
-            set { LastLocality.Code = value; }
+            get { return LastLocality?.Code; }
+            set { if (LastLocality != null) LastLocality.Code = value; }
         }
         public string DropOffLocalityTimeFromDisplay {
-            get { return LastLocality.TimeFromDisplay; }
+            get { return LastLocality?.TimeFromDisplay; }
         }
         public string DropOffLocalityAddress {
-            get { return LastLocality.AddressData?.AddressToString ?? String.Empty; }
+            get { return LastLocality?.AddressData?.AddressToString ?? String.Empty; }
         }
         public string DropOffLocalityNotes {
-            get {return LastLocality.Notes; }
+            get {return LastLocality?.Notes; }
         }
 
 
@@ -536,7 +536,7 @@ namespace JalneNia.CommonClasses
             }
 
             // 3 # of pax must be specified
-            if (MandatoryFlagNoOfPax && NoOfPax == 0)
+            if (MandatoryFlagNoOfPax && (NoOfPax ?? 0) == 0)
             {
                 AppendErrorMessage(String.Format("# of Pax: no passengers"));
             }
@@ -792,8 +792,8 @@ namespace JalneNia.CommonClasses
         public int NoOfLegs 
         {
             // Counts the localities between the first and the last. Example: four localities give
-            // 2, matching the Legs count.
-            get { return _LocalityList.Count - 2; }
+            // 2, matching the Legs count. Fewer than two give 0.
+            get { return Math.Max(0, LocalityList.Count - 2); }
         }
     }
 }

@@ -308,12 +308,12 @@ namespace JalneNia.CommonClasses
         }
 
         /// <summary>
-        /// Blanks the delimiters "~", "^" and ";" so field values cannot split records; the
-        /// argument must not be null.
+        /// Blanks the delimiters "~", "^" and ";" so field values cannot split records; null
+        /// gives an empty string.
         /// </summary>
         private string CleanDbString(object obj)
         {
-            return obj.ToString().Replace("~", " ").Replace("^", " ").Replace(";", " ");
+            return (obj?.ToString() ?? string.Empty).Replace("~", " ").Replace("^", " ").Replace(";", " ");
         }
 
         #endregion

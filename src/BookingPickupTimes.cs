@@ -26,14 +26,15 @@ namespace JalneNia.CommonClasses
         #region Functions
 
         /// <summary>
-        /// Copies only RefBooking and PickupTime; SlotNo is left unchanged and base.Merge is not
-        /// called.
+        /// Copies RefBooking, PickupTime and SlotNo, then the base fields.
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
             BookingPickupTimes notice = (BookingPickupTimes)actualObject;
             RefBooking = notice.RefBooking;
             PickupTime = notice.PickupTime;
+            SlotNo = notice.SlotNo;
+            base.Merge(actualObject);
         }
         #endregion
 

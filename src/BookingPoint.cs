@@ -74,8 +74,7 @@ namespace JalneNia.CommonClasses
         #region Func
 
         /// <summary>
-        /// Copies the location fields from the given point; LegNo, RefAirline, AddressUnit and
-        /// RefTravelClass are not copied, so they keep their current values after a merge.
+        /// Copies the location, leg, airline and travel class fields from the given point.
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
@@ -97,6 +96,10 @@ namespace JalneNia.CommonClasses
             SuburbRefState = notice.SuburbRefState;
             RefFacilityMeetingPoint = notice.RefFacilityMeetingPoint;
             DelayedPickUp = notice.DelayedPickUp;
+            LegNo = notice.LegNo;
+            RefAirline = notice.RefAirline;
+            AddressUnit = notice.AddressUnit;
+            RefTravelClass = notice.RefTravelClass;
 
             // Runs after the field copy so the base class can apply its own merge on top.
             base.Merge(actualObject);

@@ -61,12 +61,14 @@ namespace JalneNia.CommonClasses
         }      
         /// <summary>
         /// Copies the reference, tax and deduction members. PaymentAmount, DateTo, ContractorCode,
-        /// Type, RefPort, JournalCode and the Contractor object are not copied.
+        /// Type, RefPort and JournalCode are not copied; the Contractor object is taken from the
+        /// source when the reference changes.
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
             ContractorStandardDeduction o = (ContractorStandardDeduction)actualObject;
             RefContractor = o.RefContractor;
+            if (m_Contractor?.Id != RefContractor) m_Contractor = o.Contractor;
             RefContractorJournal = o.RefContractorJournal;
             Tax = o.Tax;
             DeductionAmount = o.DeductionAmount;

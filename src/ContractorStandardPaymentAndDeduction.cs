@@ -73,9 +73,10 @@ namespace JalneNia.CommonClasses
             actual.PaymentAmount = actualObject.PaymentAmount;
             actual.ExpiryDate = actualObject.ExpiryDate;
             actual.DeductionAmount = actualObject.DeductionAmount;
-            // Goes through the target Contractor setter, which may reject null or a contractor
-            // without Id.
-            actual.Contractor = actualObject.Contractor;
+            // Goes through the target Contractor setter, which rejects a contractor without Id. A
+            // received object has no Contractor, so only its RefContractor is taken.
+            if (actualObject.Contractor != null)
+                actual.Contractor = actualObject.Contractor;
             return actual;
         }
         /// <summary>
@@ -92,7 +93,8 @@ namespace JalneNia.CommonClasses
             actual.PaymentAmount = actualObject.PaymentAmount;
             actual.ExpiryDate = actualObject.ExpiryDate;
             actual.DeductionAmount = actualObject.DeductionAmount;
-            actual.Contractor = actualObject.Contractor;
+            if (actualObject.Contractor != null)
+                actual.Contractor = actualObject.Contractor;
             return actual;
         }
 

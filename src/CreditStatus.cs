@@ -13,11 +13,12 @@ namespace JalneNia.CommonClasses
         public bool AllowNewBooking { get; set; }
 
         /// <summary>
-        /// AllowNewBooking is not copied and keeps its current value.
+        /// Copies AllowNewBooking, then the base fields.
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
             CreditStatus actual = (CreditStatus)actualObject;
+            AllowNewBooking = actual.AllowNewBooking;
 
             base.Merge(actualObject);
         }

@@ -12,7 +12,7 @@ namespace JalneNia.CommonClasses
         public ClientSearchFilterObject()
         {
             // Defaults both flags to true so a new filter shows active passengers and contacts
-            // only.
+            // only. The flags are IsRequired, so a false is written and not restored to true.
             ShowOnlyActivePassengers = ShowOnlyActiveContacts = true;
         }
         [ProtoMember(1)]
@@ -32,9 +32,9 @@ namespace JalneNia.CommonClasses
         /// </summary>
         [ProtoMember(7)]
         public bool? ShowActiveOnly { get; set; }
-        [ProtoMember(8)]
+        [ProtoMember(8, IsRequired = true)]
         public bool ShowOnlyActivePassengers { get; set; }
-        [ProtoMember(9)]
+        [ProtoMember(9, IsRequired = true)]
         public bool ShowOnlyActiveContacts { get; set; }
     }
 

@@ -64,10 +64,10 @@ namespace JalneNia.CommonClasses
         /// <param name="actualObject">Object to merge</param>
         public override void Merge(BaseClass actualObject)
         {
-            // None of the three nullable values is copied, so Interval, MonthInterval and
-            // Ordernumber keep this instance's values after a merge. Only the base class fields
-            // change.
             InvoiceFrequency o = (InvoiceFrequency)actualObject;
+            Interval = o.Interval;
+            MonthInterval = o.MonthInterval;
+            Ordernumber = o.Ordernumber;
 
             base.Merge(actualObject);
         }

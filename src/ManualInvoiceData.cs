@@ -37,7 +37,7 @@ namespace JalneNia.CommonClasses
         }
 
         /// <summary>
-        /// Copies every member except JournalAdjustmentId and ReceiptID, then the base members.
+        /// Copies every member, then the base members.
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
@@ -51,6 +51,8 @@ namespace JalneNia.CommonClasses
             this.AccountNo = o.AccountNo;
             this.DateGenerated = o.DateGenerated;
             this.RefManualInvoiceType = o.RefManualInvoiceType;
+            this.JournalAdjustmentId = o.JournalAdjustmentId;
+            this.ReceiptID = o.ReceiptID;
             base.Merge(o);
         }
 

@@ -28,10 +28,9 @@ namespace JalneNia.CommonClasses
         /// <summary>
         /// Gets or sets Email
         /// </summary>
+        [global::ProtoBuf.ProtoMemberAttribute(1)]
         public string Email
         {
-            // This property has no ProtoMember attribute, so protobuf-net does not serialise it.
-            // The value is lost across a serialise round trip.
             get;set;
         }
 
@@ -46,9 +45,8 @@ namespace JalneNia.CommonClasses
         /// <param name="actualObject">Object to merge</param>
         public override void Merge(BaseClass actualObject)
         {
-            // The cast only checks the runtime type. Email is not copied, so a merge leaves it
-            // unchanged.
             MarketSector o = (MarketSector)actualObject;
+            Email = o.Email;
 
             base.Merge(actualObject);
         }

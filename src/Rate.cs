@@ -97,7 +97,7 @@ namespace JalneNia.CommonClasses
             this.InternationalWaitingTime = o.InternationalWaitingTime; this.DomesticWaitingTime = o.DomesticWaitingTime;
             this.PierWaitingTime = o.PierWaitingTime; this.OtherWaitingTime = o.OtherWaitingTime;
             this.OutAreaRate = o.OutAreaRate; this.FlagFallRate = o.FlagFallRate;
-            MidnightHourlyRate = o.MidnightHourlyRate;
+            MidnightHourlyRate = o.MidnightHourlyRate; BaseDistance = o.BaseDistance;
             base.Merge(actualObject);
         }
         /// <summary>

@@ -14,12 +14,14 @@ namespace JalneNia.CommonClasses
         public string FullPortDescription { get; set; }
 
         /// <summary>
-        /// The argument must be a RateKey. RefPort is copied before the base fields.
+        /// The argument must be a RateKey. RefPort and FullPortDescription are copied before the
+        /// base fields.
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
             RateKey o = (RateKey)actualObject;
             RefPort = o.RefPort;
+            FullPortDescription = o.FullPortDescription;
             base.Merge(actualObject);
         }
     }

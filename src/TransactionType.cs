@@ -41,8 +41,7 @@ namespace JalneNia.CommonClasses
         /// <param name="actualObject">Object to merge</param>
         public override void Merge(BaseClass actualObject)
         {
-            // IsDebit is not copied, so after a merge it keeps this instance's value. Only the
-            // base class fields change.
+            IsDebit = ((TransactionType)actualObject).IsDebit;
             base.Merge(actualObject);
         }
 

@@ -286,18 +286,18 @@ namespace JalneNia.CommonClasses
             //Lấy thông tin function mà nó được truyền vào
             MethodBase method = new System.Diagnostics.StackFrame(1).GetMethod();
             m_Log.Info(string.Format("{0}.{1}: {2} ", method.DeclaringType, method.Name,
-                endTime == null ? string.Format("Start Execution at {0}.", startTime.ToString("dd.MM.yyyy hh:mm:ss")) :
-                string.Format("Finish Execution at {0}. Duration(seconds) = {1}", endTime.Value.ToString("dd.MM.yyyy hh:mm:ss"), endTime.Value.Subtract(startTime).TotalSeconds)));
+                endTime == null ? string.Format("Start Execution at {0}.", startTime.ToString("dd.MM.yyyy HH:mm:ss")) :
+                string.Format("Finish Execution at {0}. Duration(seconds) = {1}", endTime.Value.ToString("dd.MM.yyyy HH:mm:ss"), endTime.Value.Subtract(startTime).TotalSeconds)));
         }
 
         public static void LogExecutionStartTime(string callingMethod, DateTime startTime)
         {
-            m_Log.Info(string.Format("{0}: Start Execution at {1:dd.MM.yyyy hh:mm:ss.fffffff)}.", callingMethod, startTime));
+            m_Log.Info(string.Format("{0}: Start Execution at {1:dd.MM.yyyy HH:mm:ss.fffffff)}.", callingMethod, startTime));
         }
         public static void LogExecutionFinishTime(string callingMethod, DateTime startTime, DateTime? endTime)
         {
-            m_Log.Info(string.Format("{0}: Start Execution at {1:dd.MM.yyyy hh:mm:ss.fffffff)}. Finished Execution at {2: dd.MM.yyyy hh:mm:ss.fffffff"
-                                        + "}. Duration (in milliseconds) = {3}", callingMethod, startTime, endTime, endTime.Value.Subtract(startTime).TotalMilliseconds));
+            m_Log.Info(string.Format("{0}: Start Execution at {1:dd.MM.yyyy HH:mm:ss.fffffff)}. Finished Execution at {2: dd.MM.yyyy HH:mm:ss.fffffff"
+                                        + "}. Duration (in milliseconds) = {3}", callingMethod, startTime, endTime, endTime?.Subtract(startTime).TotalMilliseconds));
         }
 
         #endregion
@@ -357,7 +357,7 @@ namespace JalneNia.CommonClasses
                         }
                         catch (Exception ex)
                         {
-                            ex.ToString();
+                            m_Log.Error(@"Travel distance Error: " + apiUrlWithData, ex);
                         }
                     }
                 }
@@ -386,7 +386,7 @@ namespace JalneNia.CommonClasses
             }
 
             var httpResponse = (HttpWebResponse)request.GetResponse();
-            Encoding encode = Encoding.ASCII;
+            Encoding encode = Encoding.UTF8;
             using (var streamReader = new StreamReader(httpResponse.GetResponseStream(), encode))
             {
                 var result = streamReader.ReadToEnd();
@@ -976,7 +976,7 @@ namespace JalneNia.CommonClasses
             {
                 foreach (var file in files)
                 {
-                    PdfDocument source = PdfReader.Open(file, PdfDocumentOpenMode.Import);
+                    using PdfDocument source = PdfReader.Open(file, PdfDocumentOpenMode.Import);
                     for (int pageCount = 0; pageCount < source.PageCount; pageCount++)
                     {
                         document.AddPage(source.Pages[pageCount]);
@@ -1072,7 +1072,7 @@ namespace JalneNia.CommonClasses
 
         public static async Task<string> createTinyURLAsync(string url, string message, string tinyDomainName)
         {
-            var client = new HttpClient();
+            using var client = new HttpClient();
             var parameters = new Dictionary<string, string>
             {
                 { "url", message },
@@ -1085,7 +1085,7 @@ namespace JalneNia.CommonClasses
             string json = JsonConvert.SerializeObject(parameters);
             var data = new StringContent(json, Encoding.UTF8, "application/json");
 
-            var response = await client.PostAsync(url, data);
+            using var response = await client.PostAsync(url, data);
             string jSonString = await response.Content.ReadAsStringAsync();
 
             // Parse the JSON response

@@ -47,10 +47,8 @@ namespace JalneNia.CommonClasses
                 // cached until Icon is set again.
                 if (m_Image == null && Icon != null && Icon.Length != 0)
                 {
-                    // The bitmap is built from a stream that is disposed straight after the
-                    // constructor returns.
-                    using (var _ms = new System.IO.MemoryStream(Icon))
-                        m_Image = new System.Drawing.Bitmap(_ms);
+                    // GDI+ reads the stream for the bitmap's whole life, so it is left open.
+                    m_Image = new System.Drawing.Bitmap(new System.IO.MemoryStream(Icon));
                 }
                 return m_Image;
             }
@@ -72,15 +70,14 @@ namespace JalneNia.CommonClasses
         }
         public System.Drawing.Color Color
         {
-            // An empty Colour maps to Color.Empty, and any other text goes through Color.FromName.
-            get { return string.IsNullOrEmpty(Colour) ? System.Drawing.Color.Empty : System.Drawing.Color.FromName(Colour); }
-            // Only the colour name is stored, so a colour without a known name comes back through
-            // FromName as an unknown colour.
+            // An empty Colour maps to Color.Empty, a hex ARGB Name (a colour without a known name)
+            // to that colour, and any other text goes through Color.FromName.
+            get { return string.IsNullOrEmpty(Colour) ? System.Drawing.Color.Empty : int.TryParse(Colour, System.Globalization.NumberStyles.HexNumber, null, out int argb) ? System.Drawing.Color.FromArgb(argb) : System.Drawing.Color.FromName(Colour); }
             set { Colour = value != System.Drawing.Color.Empty ? value.Name : string.Empty; }
         }
         public System.Drawing.Color FontColor
         {
-            get { return string.IsNullOrEmpty(FontColour) ? System.Drawing.Color.Empty : System.Drawing.Color.FromName(FontColour); }
+            get { return string.IsNullOrEmpty(FontColour) ? System.Drawing.Color.Empty : int.TryParse(FontColour, System.Globalization.NumberStyles.HexNumber, null, out int argb) ? System.Drawing.Color.FromArgb(argb) : System.Drawing.Color.FromName(FontColour); }
             set { FontColour = value != System.Drawing.Color.Empty ? value.Name : string.Empty; }
         }
         /// <summary>

@@ -73,13 +73,16 @@ namespace JalneNia.CommonClasses.Tests
 
             Assert.Equal(new[]
             {
-                "FlightNo: missing value", "PickupDate: illegal value", "PickupTime: illegal value", "Pickup: missing value",
+                "FlightNo: missing value", "PickupDate: illegal value", "PickupTime: illegal value", "# of Pax: no passengers", "Pickup: missing value",
                 "PickupLocalityCode: missing value", "DropOff: missing value", "DropOffLocalityCode: missing value",
                 "LocalityCode(s): missing value", "Names: missing passenger names", "JobNumber: missing value",
                 "AccountNumber: missing value", "VehicleType: missing value",
             }, row.ErrorMessage.Split(Environment.NewLine));
             Assert.True(row.ErrorFlag);
             Assert.False(row.ToImportFlag);
+
+            row.DropOffLocalityCode = "CBD";
+            Assert.Equal(((string)null, (string)null, (string)null, "", (string)null), (row.DropOffLocalityDescription, row.DropOffLocalityCode, row.DropOffLocalityTimeFromDisplay, row.DropOffLocalityAddress, row.DropOffLocalityNotes));
         }
 
         [Fact]
@@ -142,6 +145,7 @@ namespace JalneNia.CommonClasses.Tests
             var drop = new BookingImportLocality { IsPickup = false, Code = "X" };
             drop.AddressData = new AddressData { AddressLine = "5 George St", AddressDescription = "Office", RefSuburb = 66, Suburb = "Sydney", PostCode = "2000" };
             Assert.Null(drop.Code);
+            Assert.Equal("^^^2^^^", drop.DbString);
             Assert.Equal("Sydney 2000", drop.Description);
             Assert.Equal("^^5 George St^Office^66^^^^", drop.DbStringGSR);
             drop.Code = "CBD";

@@ -8,6 +8,7 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using JalneNia.CommonClasses;
 using JalneNia.CommonClasses.SERR;
+using ProtoBuf;
 using Xunit;
 
 namespace JalneNia.CommonClasses.Tests
@@ -50,6 +51,28 @@ namespace JalneNia.CommonClasses.Tests
 
             var list = new ArrayList { new Port(), "not a contract", new Region() };
             Assert.Equal(2, BaseClass.GetList(list).Count);
+        }
+
+        [Fact]
+        public void MergeCopiesEveryWireMemberButCreatedOn()
+        {
+            foreach (var type in new[] { typeof(BookingExtn), typeof(BookingPickupTimes), typeof(CreditStatus), typeof(InvoiceFrequency), typeof(MarketSector), typeof(BookingPoint), typeof(ManualInvoiceData) })
+            {
+                var target = (BaseClass)Activator.CreateInstance(type);
+                var source = (BaseClass)Activator.CreateInstance(type);
+                var members = type.GetProperties().Where(p => p.IsDefined(typeof(ProtoMemberAttribute), false) && p.Name != nameof(BaseClass.CreatedOn)).ToList();
+                foreach (var p in members)
+                {
+                    var kind = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    p.SetValue(source, kind == typeof(bool) ? !(bool)p.GetValue(target) : kind == typeof(string) ? "new" : kind == typeof(DateTime) ? new DateTime(2026, 5, 6) : Convert.ChangeType(7, kind));
+                }
+                target.Merge(source);
+                foreach (var p in members)
+                    Assert.True(Equals(p.GetValue(source), p.GetValue(target)), type.Name + "." + p.Name);
+            }
+            var rate = new Rate();
+            rate.Merge(new Rate { BaseDistance = 10 });
+            Assert.Equal(10, rate.BaseDistance);
         }
 
         [Fact]
@@ -105,6 +128,9 @@ namespace JalneNia.CommonClasses.Tests
             Assert.Equal(9, payment.RefContractor);
             Assert.Throws<NullReferenceException>(() => payment.Contractor = null);
             Assert.Throws<NullReferenceException>(() => new ContractorStandardDeduction().Contractor = new Contractor());
+
+            var received = ContractTests.RoundTrip(new ContractorStandardPaymentAndDeduction { Contractor = new Contractor { Id = 9 }, PaymentAmount = 5 });
+            Assert.Equal((9L, 5m), (received.Merge(received).RefContractor, received.MergeCSD(received).PaymentAmount.Value));
 
             var request = new BookingRequest { Request = new Request { Id = 2 } };
             Assert.Equal(2L, request.RefRequest);

@@ -49,6 +49,15 @@ namespace JalneNia.CommonClasses.Tests
         }
 
         [Fact]
+        public void FalseFilterFlagsAndAMarketSectorEmailSurviveTheWire()
+        {
+            var filter = RoundTrip(new ClientSearchFilterObject { ShowOnlyActivePassengers = false, ShowOnlyActiveContacts = false });
+            Assert.Equal((false, false), (filter.ShowOnlyActivePassengers, filter.ShowOnlyActiveContacts));
+            Assert.Equal((true, true), (RoundTrip(new ClientSearchFilterObject()).ShowOnlyActivePassengers, RoundTrip(new ClientSearchFilterObject()).ShowOnlyActiveContacts));
+            Assert.Equal("sales@example.org", Assert.IsType<MarketSector>(RoundTrip<BaseClass>(new MarketSector { Email = "sales@example.org" })).Email);
+        }
+
+        [Fact]
         public void ProtoIncludeLevelKeepsItsSubtype()
         {
             var key = new ZoneRateKey { Id = 5, ChargeKeyBase = "base", ZoneDescription = "Zone A", RefZoneBase = 9 };
