@@ -26,9 +26,8 @@ namespace JalneNia.CommonClasses
         {
             get
             {
-                // Empty or null Colour maps to Color.Empty rather than an unknown named colour. A
-                // colour without a known name is stored as its hex ARGB Name and read back from it.
-                return string.IsNullOrEmpty(Colour) ? Color.Empty : int.TryParse(Colour, System.Globalization.NumberStyles.HexNumber, null, out int argb) ? Color.FromArgb(argb) : Color.FromName(Colour);
+                // Empty or null Colour maps to Color.Empty rather than an unknown named colour.
+                return Utils.GetColorFromName(Colour);
             }
             set
             {

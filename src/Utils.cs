@@ -970,6 +970,15 @@ namespace JalneNia.CommonClasses
             return attribute == null ? value.ToString() : attribute.Description;
         }
 
+        /// <summary>
+        /// Reads a colour stored as its Color.Name: empty gives Color.Empty, a hex ARGB name (a
+        /// colour without a known name) that colour, and any other text goes through FromName.
+        /// </summary>
+        internal static System.Drawing.Color GetColorFromName(string name)
+        {
+            return string.IsNullOrEmpty(name) ? System.Drawing.Color.Empty : int.TryParse(name, System.Globalization.NumberStyles.HexNumber, null, out int argb) ? System.Drawing.Color.FromArgb(argb) : System.Drawing.Color.FromName(name);
+        }
+
         public static byte[] MergePdf(List<Stream> files)
         {
             using (PdfDocument document = new PdfDocument())

@@ -70,14 +70,13 @@ namespace JalneNia.CommonClasses
         }
         public System.Drawing.Color Color
         {
-            // An empty Colour maps to Color.Empty, a hex ARGB Name (a colour without a known name)
-            // to that colour, and any other text goes through Color.FromName.
-            get { return string.IsNullOrEmpty(Colour) ? System.Drawing.Color.Empty : int.TryParse(Colour, System.Globalization.NumberStyles.HexNumber, null, out int argb) ? System.Drawing.Color.FromArgb(argb) : System.Drawing.Color.FromName(Colour); }
+            // An empty Colour maps to Color.Empty, and any other text is read back as a colour name.
+            get { return Utils.GetColorFromName(Colour); }
             set { Colour = value != System.Drawing.Color.Empty ? value.Name : string.Empty; }
         }
         public System.Drawing.Color FontColor
         {
-            get { return string.IsNullOrEmpty(FontColour) ? System.Drawing.Color.Empty : int.TryParse(FontColour, System.Globalization.NumberStyles.HexNumber, null, out int argb) ? System.Drawing.Color.FromArgb(argb) : System.Drawing.Color.FromName(FontColour); }
+            get { return Utils.GetColorFromName(FontColour); }
             set { FontColour = value != System.Drawing.Color.Empty ? value.Name : string.Empty; }
         }
         /// <summary>

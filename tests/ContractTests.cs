@@ -53,7 +53,8 @@ namespace JalneNia.CommonClasses.Tests
         {
             var filter = RoundTrip(new ClientSearchFilterObject { ShowOnlyActivePassengers = false, ShowOnlyActiveContacts = false });
             Assert.Equal((false, false), (filter.ShowOnlyActivePassengers, filter.ShowOnlyActiveContacts));
-            Assert.Equal((true, true), (RoundTrip(new ClientSearchFilterObject()).ShowOnlyActivePassengers, RoundTrip(new ClientSearchFilterObject()).ShowOnlyActiveContacts));
+            var fresh = RoundTrip(new ClientSearchFilterObject());
+            Assert.Equal((true, true), (fresh.ShowOnlyActivePassengers, fresh.ShowOnlyActiveContacts));
             Assert.Equal("sales@example.org", Assert.IsType<MarketSector>(RoundTrip<BaseClass>(new MarketSector { Email = "sales@example.org" })).Email);
         }
 
