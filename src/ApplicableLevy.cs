@@ -30,11 +30,11 @@ namespace JalneNia.CommonClasses
         public override void Merge(BaseClass actualObject)
         {
             // The cast throws InvalidCastException if a different BaseClass subtype is passed in.
-            ApplicableLevy porg = (ApplicableLevy)actualObject;
+            ApplicableLevy o = (ApplicableLevy)actualObject;
 
             // Both references are copied before the base merge, so base state is applied last.
-            RefPort = porg.RefPort;
-            RefVehicleType = porg.RefVehicleType;
+            RefPort = o.RefPort;
+            RefVehicleType = o.RefVehicleType;
 
             base.Merge(actualObject);
         }

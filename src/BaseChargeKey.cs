@@ -29,9 +29,9 @@ namespace JalneNia.CommonClasses
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
-            BaseChargeKey tmpOjb = (BaseChargeKey)actualObject;
+            BaseChargeKey o = (BaseChargeKey)actualObject;
 
-            ChargeKeyBase = tmpOjb.ChargeKeyBase;
+            ChargeKeyBase = o.ChargeKeyBase;
 
             base.Merge(actualObject);
         }

@@ -377,7 +377,7 @@ namespace JalneNia.CommonClasses
         }
 
         public string DropOffLocalityDescription {
-            get { return LastLocality?.Description;; }
+            get { return LastLocality?.Description; }
         }
         public string DropOffLocalityCode {
             get { return LastLocality?.Code; }
@@ -498,7 +498,7 @@ namespace JalneNia.CommonClasses
             {
                 // Each appended message starts on its own line. No separator is written before the
                 // first message.
-                ErrorMessage += Environment.NewLine; ;
+                ErrorMessage += Environment.NewLine;
             }
 
             ErrorMessage += message;

@@ -34,7 +34,7 @@ namespace JalneNia.CommonClasses
         [ProtoMember(6)]
         public string Notes { get; set; }
 
-        private Facility m_Factility;
+        private Facility m_Facility;
 
         /// <summary>
         /// Setting a facility copies its non-empty Description and Code onto this locality; a later
@@ -42,18 +42,18 @@ namespace JalneNia.CommonClasses
         /// last setter wins.
         /// </summary>
         [ProtoMember(7)]
-        public Facility Facility { get => m_Factility; set 
+        public Facility Facility { get => m_Facility; set 
             {
-                m_Factility = value;
-                if (m_Factility != null)
+                m_Facility = value;
+                if (m_Facility != null)
                 {
-                    if (!string.IsNullOrEmpty(m_Factility?.Description))
+                    if (!string.IsNullOrEmpty(m_Facility?.Description))
                     {
-                        Description = m_Factility?.Description;                        
+                        Description = m_Facility?.Description;                        
                     }
-                    if (!string.IsNullOrEmpty(m_Factility?.Code))
+                    if (!string.IsNullOrEmpty(m_Facility?.Code))
                     {
-                        Code = m_Factility?.Code;                        
+                        Code = m_Facility?.Code;                        
                     }
                 }                
             } }

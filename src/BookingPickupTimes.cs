@@ -30,10 +30,10 @@ namespace JalneNia.CommonClasses
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
-            BookingPickupTimes notice = (BookingPickupTimes)actualObject;
-            RefBooking = notice.RefBooking;
-            PickupTime = notice.PickupTime;
-            SlotNo = notice.SlotNo;
+            BookingPickupTimes o = (BookingPickupTimes)actualObject;
+            RefBooking = o.RefBooking;
+            PickupTime = o.PickupTime;
+            SlotNo = o.SlotNo;
             base.Merge(actualObject);
         }
         #endregion

@@ -12,7 +12,7 @@ namespace JalneNia.CommonClasses
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
-            BookingSource declineReason = (BookingSource)actualObject;
+            BookingSource source = (BookingSource)actualObject;
             base.Merge(actualObject);
         }
         #endregion

@@ -35,12 +35,12 @@ namespace JalneNia.CommonClasses
         public override void Merge(BaseClass actualObject)
         {
             // Throws InvalidCastException when merged from any other BaseClass subtype.
-            StopRate port = (StopRate)actualObject;
+            StopRate o = (StopRate)actualObject;
 
-            RefPort = port.RefPort;
+            RefPort = o.RefPort;
             // A null vehicle type is copied as null, overwriting any existing value.
-            RefVehicleType = port.RefVehicleType;
-            Rate = port.Rate;
+            RefVehicleType = o.RefVehicleType;
+            Rate = o.Rate;
             base.Merge(actualObject);
         }
     }

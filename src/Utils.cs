@@ -386,11 +386,9 @@ namespace JalneNia.CommonClasses
             }
 
             var httpResponse = (HttpWebResponse)request.GetResponse();
-            Encoding encode = Encoding.UTF8;
-            using (var streamReader = new StreamReader(httpResponse.GetResponseStream(), encode))
+            using (var streamReader = new StreamReader(httpResponse.GetResponseStream(), Encoding.UTF8))
             {
-                var result = streamReader.ReadToEnd();
-                return result;
+                return streamReader.ReadToEnd();
             }
         }
 
@@ -555,7 +553,7 @@ namespace JalneNia.CommonClasses
 
         public static decimal GetTollChargeByBookingPointsV8(List<BookingPoint> bookingPointList, string tollVehicleType, string apiUrl, string apiKey)
         {
-            bool hasNulllLatLong = false;
+            bool hasNullLatLong = false;
 
             decimal defaultToll = 0.0m;
 
@@ -579,7 +577,7 @@ namespace JalneNia.CommonClasses
                 {
                     if (legPoint.Latitude == null || legPoint.Longitude == null)
                     {
-                        hasNulllLatLong = true;
+                        hasNullLatLong = true;
                         break;
                     }
 
@@ -590,7 +588,7 @@ namespace JalneNia.CommonClasses
                     sbVia.Append($"{legPoint.Latitude},{legPoint.Longitude}");
                 }
 
-                if (hasNulllLatLong)
+                if (hasNullLatLong)
                     return defaultToll;
 
                 StringBuilder sbUrl = new StringBuilder(apiUrl);
@@ -607,8 +605,7 @@ namespace JalneNia.CommonClasses
                 sbUrl.Append($"&alternatives={5}");
                 sbUrl.Append($"&transportMode={tollVehicleType ?? "taxi"}");
 
-                defaultToll = (decimal)GetTollChargeV8(sbUrl.ToString());
-                return defaultToll;
+                return (decimal)GetTollChargeV8(sbUrl.ToString());
             }
             catch (Exception ex)
             {
@@ -648,15 +645,15 @@ namespace JalneNia.CommonClasses
                     XmlDocument xmlDocument = new XmlDocument();
                     xmlDocument.LoadXml(resultXml);
                     XmlNodeList lstDetails = xmlDocument.GetElementsByTagName("Details");
-                    double minTollPrice = 0;
-                    double currenTollPrice = 0;
+                    double maxTollPrice = 0;
+                    double currentTollPrice = 0;
                     foreach (XmlNode node in lstDetails)
                     {
-                        currenTollPrice = GlobalTools.GetDoubleN(node.ChildNodes[3].InnerText).Value;
-                        if (currenTollPrice > minTollPrice)
-                            minTollPrice = currenTollPrice;
+                        currentTollPrice = GlobalTools.GetDoubleN(node.ChildNodes[3].InnerText).Value;
+                        if (currentTollPrice > maxTollPrice)
+                            maxTollPrice = currentTollPrice;
                     }
-                    return minTollPrice;
+                    return maxTollPrice;
                 }
             }
             catch (Exception ex)
@@ -751,15 +748,15 @@ namespace JalneNia.CommonClasses
                     XmlDocument xmlDocument = new XmlDocument();
                     xmlDocument.LoadXml(resultXml);
                     XmlNodeList lstDetails = xmlDocument.GetElementsByTagName("Details");
-                    double minTollPrice = 0;
-                    double currenTollPrice = 0;
+                    double maxTollPrice = 0;
+                    double currentTollPrice = 0;
                     foreach (XmlNode node in lstDetails)
                     {
-                        currenTollPrice = GlobalTools.GetDoubleN(node.ChildNodes[3].InnerText).Value;
-                        if (currenTollPrice > minTollPrice)
-                            minTollPrice = currenTollPrice;
+                        currentTollPrice = GlobalTools.GetDoubleN(node.ChildNodes[3].InnerText).Value;
+                        if (currentTollPrice > maxTollPrice)
+                            maxTollPrice = currentTollPrice;
                     }
-                    return minTollPrice;
+                    return maxTollPrice;
                 }
             }
             catch (Exception ex)
@@ -991,14 +988,12 @@ namespace JalneNia.CommonClasses
                         document.AddPage(source.Pages[pageCount]);
                     }
                 }
-                byte[] bytes = null;
                 using (MemoryStream ms = new MemoryStream())
                 {
                     document.Save(ms, false);
 
-                    bytes = ms.ToArray();
+                    return ms.ToArray();
                 }
-                return bytes;
             }
         }
 
@@ -1095,14 +1090,13 @@ namespace JalneNia.CommonClasses
             var data = new StringContent(json, Encoding.UTF8, "application/json");
 
             using var response = await client.PostAsync(url, data);
-            string jSonString = await response.Content.ReadAsStringAsync();
+            string jsonString = await response.Content.ReadAsStringAsync();
 
             // Parse the JSON response
-            JObject jsonResponse = JObject.Parse(jSonString);
+            JObject jsonResponse = JObject.Parse(jsonString);
 
             // Extract the tiny_url value
-            string tinyUrl = jsonResponse["data"]?["tiny_url"]?.ToString();
-            return tinyUrl;
+            return jsonResponse["data"]?["tiny_url"]?.ToString();
         }
         #endregion
     }
