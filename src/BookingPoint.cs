@@ -78,28 +78,28 @@ namespace JalneNia.CommonClasses
         /// </summary>
         public override void Merge(BaseClass actualObject)
         {
-            BookingPoint notice = (BookingPoint)actualObject;
-            RefBooking = notice.RefBooking;
-            RefBookingPointType = notice.RefBookingPointType;
-            RefFacility = notice.RefFacility;
-            RefSuburb = notice.RefSuburb;
-            AddressDescription = notice.AddressDescription;
-            AddressLine = notice.AddressLine;
-            ETA = notice.ETA;
-            FlightNo = notice.FlightNo;
-            Latitude = notice.Latitude;
-            Longitude = notice.Longitude;
-            PhoneNo = notice.PhoneNo;
-            SpecialInstructions = notice.SpecialInstructions;
-            SuburbDescription = notice.SuburbDescription;
-            SuburbPostCode = notice.SuburbPostCode;
-            SuburbRefState = notice.SuburbRefState;
-            RefFacilityMeetingPoint = notice.RefFacilityMeetingPoint;
-            DelayedPickUp = notice.DelayedPickUp;
-            LegNo = notice.LegNo;
-            RefAirline = notice.RefAirline;
-            AddressUnit = notice.AddressUnit;
-            RefTravelClass = notice.RefTravelClass;
+            BookingPoint o = (BookingPoint)actualObject;
+            RefBooking = o.RefBooking;
+            RefBookingPointType = o.RefBookingPointType;
+            RefFacility = o.RefFacility;
+            RefSuburb = o.RefSuburb;
+            AddressDescription = o.AddressDescription;
+            AddressLine = o.AddressLine;
+            ETA = o.ETA;
+            FlightNo = o.FlightNo;
+            Latitude = o.Latitude;
+            Longitude = o.Longitude;
+            PhoneNo = o.PhoneNo;
+            SpecialInstructions = o.SpecialInstructions;
+            SuburbDescription = o.SuburbDescription;
+            SuburbPostCode = o.SuburbPostCode;
+            SuburbRefState = o.SuburbRefState;
+            RefFacilityMeetingPoint = o.RefFacilityMeetingPoint;
+            DelayedPickUp = o.DelayedPickUp;
+            LegNo = o.LegNo;
+            RefAirline = o.RefAirline;
+            AddressUnit = o.AddressUnit;
+            RefTravelClass = o.RefTravelClass;
 
             // Runs after the field copy so the base class can apply its own merge on top.
             base.Merge(actualObject);
